@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.Monitor.Localization;
+
+public class MonitorResource;

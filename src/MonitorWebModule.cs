@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.Monitor.Web;
+
+public class MonitorWebModule;

@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.Monitor.Web.Pages.Monitor.Cameras.MonitorCamera.ViewModels;
+
+public record CreateEditMonitorCameraViewModel(string Name, Guid GroupId, Guid ServerId);

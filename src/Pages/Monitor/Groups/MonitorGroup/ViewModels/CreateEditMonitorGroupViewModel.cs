@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.Monitor.Web.Pages.Monitor.Groups.MonitorGroup.ViewModels;
+
+public record CreateEditMonitorGroupViewModel(string Name);

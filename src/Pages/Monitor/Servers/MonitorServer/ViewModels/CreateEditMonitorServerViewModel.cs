@@ -1,0 +1,3 @@
+namespace Zalvotia.Ics.Monitor.Web.Pages.Monitor.Servers.MonitorServer.ViewModels;
+
+public record CreateEditMonitorServerViewModel(string Name);
